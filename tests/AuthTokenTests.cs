@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Threading.Tasks;
 using GarveTia.Auth;
@@ -30,6 +31,27 @@ namespace GarveTia.Tests
                 Assert.Equal("Get", get.Name);
                 Assert.Equal(AerospikeAuthRequest.Descriptor, get.InputType);
                 Assert.Equal(AerospikeAuthResponse.Descriptor, get.OutputType);
+            }
+            finally
+            {
+                await app.StopAsync();
+            }
+        }
+
+        [Fact]
+        public async Task UserNameComesOnlyFromTheCommandLine()
+        {
+            var user = Environment.GetEnvironmentVariable("USER");
+            Environment.SetEnvironmentVariable("USER", "carl");
+            var app = AuthServer.Build(new[] { "--urls", "http://127.0.0.1:0", "--password", "secret" });
+            Environment.SetEnvironmentVariable("USER", user);
+            await app.StartAsync();
+            try
+            {
+                using var channel = GrpcChannel.ForAddress(app.Urls.First());
+                var client = new AuthService.AuthServiceClient(channel);
+                var refused = Assert.Throws<RpcException>(() => client.Get(new AerospikeAuthRequest { Username = "carl", Password = "secret" }));
+                Assert.Equal(StatusCode.Unauthenticated, refused.StatusCode);
             }
             finally
             {

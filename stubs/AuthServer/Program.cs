@@ -56,6 +56,7 @@ namespace GarveTia.Stubs
             var builder = WebApplication.CreateBuilder(args);
             builder.WebHost.ConfigureKestrel(kestrel => kestrel.ConfigureEndpointDefaults(endpoint => endpoint.Protocols = HttpProtocols.Http2));
             builder.Services.AddGrpc();
+            builder.Services.AddSingleton(new AuthServer(new ConfigurationBuilder().AddCommandLine(args).Build()));
             var app = builder.Build();
             app.MapGrpcService<AuthServer>();
             return app;
